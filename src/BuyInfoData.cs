@@ -248,7 +248,6 @@ public class BuyInfoData
         new BuyInfo(BUY_ITEM_COINPACK_1, GameData.CurrencyTypeEnum.RMB.ToString(), 0 ,GameData.ItemTypeEnum.coin.ToString(),5000,null,null,null,(int)GameData.ItemTypeEnum.diamond,null,380),
         new BuyInfo(BUY_ITEM_COINPACK_2, GameData.CurrencyTypeEnum.RMB.ToString(), 1 ,GameData.ItemTypeEnum.coin.ToString(),18000,null,null,null,(int)GameData.ItemTypeEnum.coin,null,380),
         new BuyInfo(BUY_ITEM_COINPACK_3, GameData.CurrencyTypeEnum.RMB.ToString(), 3 ,GameData.ItemTypeEnum.coin.ToString(),44000,null,null,null,(int)GameData.ItemTypeEnum.n2o,null,380),
-        new BuyInfo(BUY_ITEM_COINPACK_4, GameData.CurrencyTypeEnum.RMB.ToString(), 3 ,GameData.ItemTypeEnum.coin.ToString(),8000,null,null,null,(int)GameData.ItemTypeEnum.dash,null,380),
         new BuyInfo(BUY_ITEM_GASPACK, GameData.CurrencyTypeEnum.RMB.ToString(), 8 ,GameData.ItemTypeEnum.n2o.ToString(),275,null,null,null,null
         ,275,380),
         new BuyInfo(BUY_ITEM_ITEMPACK, GameData.CurrencyTypeEnum.RMB.ToString(), 3 ,GameData.ItemTypeEnum.dash.ToString(),50,GameData.ItemTypeEnum.magnet.ToString(),50,null,null
@@ -272,7 +271,6 @@ public class BuyInfoData
         new BuyInfo(BUY_ITEM_COINPACK_1_IOS, GameData.CurrencyTypeEnum.RMB.ToString(), 0 ,GameData.ItemTypeEnum.coin.ToString(),5000,null,null,null,(int)GameData.ItemTypeEnum.diamond,null,380),
         new BuyInfo(BUY_ITEM_COINPACK_2_IOS, GameData.CurrencyTypeEnum.RMB.ToString(), 1 ,GameData.ItemTypeEnum.coin.ToString(),18000,null,null,null,(int)GameData.ItemTypeEnum.coin,null,380),
         new BuyInfo(BUY_ITEM_COINPACK_3_IOS, GameData.CurrencyTypeEnum.RMB.ToString(), 3 ,GameData.ItemTypeEnum.coin.ToString(),44000,null,null,null,(int)GameData.ItemTypeEnum.n2o,null,380),
-        new BuyInfo(BUY_ITEM_COINPACK_4_IOS, GameData.CurrencyTypeEnum.RMB.ToString(), 3 ,GameData.ItemTypeEnum.coin.ToString(),8000,null,null,null,(int)GameData.ItemTypeEnum.dash,null,380),
         new BuyInfo(BUY_ITEM_GASPACK_IOS, GameData.CurrencyTypeEnum.RMB.ToString(), 8 ,GameData.ItemTypeEnum.n2o.ToString(),275,null,null,null,null
         ,275,380),
         new BuyInfo(BUY_ITEM_ITEMPACK_IOS, GameData.CurrencyTypeEnum.RMB.ToString(), 3 ,GameData.ItemTypeEnum.dash.ToString(),50,GameData.ItemTypeEnum.magnet.ToString(),50,null,null
@@ -414,6 +412,8 @@ public class BuyInfoData
         ,4000,344),
         new BuyInfo(BUY_OPEN_TREASURE_FREE, GameData.CurrencyTypeEnum.COI.ToString(), 0 ,GameData.ItemTypeEnum.treasure.ToString(),(int)GameData.TreasureInfoLevelEnum.LF,null,null,null,null
         ,0,345),
+        new BuyInfo(BUY_ITEM_COINPACK_4, GameData.CurrencyTypeEnum.RMB.ToString(), 3 ,GameData.ItemTypeEnum.coin.ToString(),8000,null,null,null,(int)GameData.ItemTypeEnum.dash,null,380),
+        new BuyInfo(BUY_ITEM_COINPACK_4_IOS, GameData.CurrencyTypeEnum.RMB.ToString(), 3 ,GameData.ItemTypeEnum.coin.ToString(),8000,null,null,null,(int)GameData.ItemTypeEnum.dash,null,380),
         new BuyInfo(BUY_UPLOCK_CHAPTER_6, GameData.CurrencyTypeEnum.RMB.ToString(), 0 ,GameData.ItemTypeEnum.level.ToString(),6,null,null,null,null
         ,1,380),
         new BuyInfo(BUY_UPLOCK_CHAPTER_7, GameData.CurrencyTypeEnum.RMB.ToString(), 3 ,GameData.ItemTypeEnum.level.ToString(),7,null,null,null,null

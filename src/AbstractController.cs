@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/**
+ * 控制器的基类
+ */
+public abstract class AbstractController : MonoBehaviour
+{
+}
