@@ -88,13 +88,7 @@ public class GameSettings
      */
     public static bool SubCountCoin(int count)
     {
-        if (CountCoin < count)
-        {
-            return false;
-        }
-        PlayerPrefs.SetInt(KEY_COIN, CountCoin - count);
-        subcountcoin += count;
-        return true;
+        return SubCount(KEY_COIN, count, ref subcountcoin);
     }
 
     /**
@@ -102,12 +96,21 @@ public class GameSettings
      */
     public static bool SubCountDiamond(int count)
     {
-        if (CountDiamond < count)
+        return SubCount(KEY_DIAMOND, count, ref subcountdiamond);
+    }
+
+    /**
+     * 扣除：不够时不扣，返回false；扣了加到本局花费中
+     */
+    private static bool SubCount(string key, int count, ref int subcount)
+    {
+        int have = PlayerPrefs.GetInt(key);
+        if (have < count)
         {
             return false;
         }
-        PlayerPrefs.SetInt(KEY_DIAMOND, CountDiamond - count);
-        subcountdiamond += count;
+        PlayerPrefs.SetInt(key, have - count);
+        subcount += count;
         return true;
     }
 
