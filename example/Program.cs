@@ -34,8 +34,9 @@ public class Program
                     TitleBarInfoWidget.UpdateDataAfterGetReward();
                     break;
                 case "buy":
-                    BuyInfo info = BuyInfoModel.GetInfo(int.Parse(words[1]));
-                    BuyInfoModel.Buy(int.Parse(words[1]), info != null ? info.ItemName : null,
+                    int buyId = int.Parse(words[1]);
+                    BuyInfo info = BuyInfoModel.GetInfo(buyId);
+                    BuyInfoModel.Buy(buyId, info != null ? info.ItemName : null,
                         SceneConstant.CommonController, OnSuccess, OnFail);
                     break;
                 case "ok":
