@@ -252,6 +252,9 @@ public class BuyInfoModel
         {
             //不用额外处理
         }
+        //附加物件
+        GetItem(buyInfo.TypeItem1, buyInfo.Item1);
+        GetItem(buyInfo.TypeItem2, buyInfo.Item2);
 
         if (delAfterSuccess != null)
         {

@@ -138,6 +138,10 @@ public class BuyInfoModelTests
         Scene.Click(true);
         Assert.Equal(200, GameSettings.CountDiamond);
         Assert.Equal(new[] { "success" }, Scene.calls);
+        Scene.Buy(BuyInfoData.BUY_GIFT_BEGINNER);
+        Scene.Click(true);
+        Assert.Equal(new[] { 11000, 500 }, new[] { GameSettings.CountCoin, GameSettings.CountDiamond });
+        Assert.True(GameSettings.IsCarUnlocked(MotorInfoModel.GetMotorInfo(19)));
     }
 
     [Fact]
