@@ -90,21 +90,21 @@ public class BuyInfoModel
     /// <param name="button">Button</param>
     protected static void BuyConfirm(GameObject button)
     {
-        bool currencyIs0 = false;
+        bool currencyEnough = false;
         int flagLack = 0;
         int buyCv = buyInfo.Currency;
         if (buyInfo.TypeCurrency.Equals(GameData.CurrencyTypeEnum.COI.ToString()))
         {
-            currencyIs0 = GameSettings.SubCountCoin(buyCv);
-            if (!currencyIs0)
+            currencyEnough = GameSettings.SubCountCoin(buyCv);
+            if (!currencyEnough)
             {
                 flagLack = CODE_LACK_COIN;
             }
         }
         else if (buyInfo.TypeCurrency.Equals(GameData.CurrencyTypeEnum.DIA.ToString()))
         {
-            currencyIs0 = GameSettings.SubCountDiamond(buyCv);
-            if (!currencyIs0)
+            currencyEnough = GameSettings.SubCountDiamond(buyCv);
+            if (!currencyEnough)
             {
                 flagLack = CODE_LACK_DIAMOND;
             }
@@ -148,12 +148,12 @@ public class BuyInfoModel
 
 
             CmBillingAndroidDemo.Billing(costpointcodeNew);
-            currencyIs0 = false;
+            currencyEnough = false;
             GameSettings.Charged();
 			TaskInfoModel.CompleteTask(TaskInfo.ScopeEnum.overall.ToString(), TaskInfo.ConditionEnum.equal.ToString(), TaskInfo.TypeEnum.charge.ToString(), null);
 			CarView.UpdateTaskCount(); 
         }
-        if (currencyIs0)
+        if (currencyEnough)
         {
             BuySuccess();
         }
@@ -297,17 +297,17 @@ public class BuyInfoModel
     {
         TitleBarInfoWidget.UpdateDataAfterGetReward();
         int buyCv = buyInfoBak.Currency;
-        bool currencyIs0 = false;
+        bool currencyEnough = false;
         if (buyInfoBak.TypeCurrency.Equals(GameData.CurrencyTypeEnum.DIA.ToString()))
         {
-            currencyIs0 = GameSettings.CountCoin >= buyCv;
+            currencyEnough = GameSettings.CountCoin >= buyCv;
         }
         else if (buyInfoBak.TypeCurrency.Equals(GameData.CurrencyTypeEnum.COI.ToString()))
         {
-            currencyIs0 = GameSettings.CountCoin >= buyCv;
+            currencyEnough = GameSettings.CountCoin >= buyCv;
         }
 
-        if (currencyIs0)
+        if (currencyEnough)
         {
             ComponentConstant.CreateDialog(SceneConstant.CommonController, parentController,
             string.Format(i18n.GetString(355), itemNameBak),
