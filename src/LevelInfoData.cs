@@ -107,9 +107,6 @@ public class LevelInfoData
 	public const int LEVEL_88 = 88;
 	public const int LEVEL_89 = 89;
 #endregion
-	/// <summary>
-	/// Value as given; its meaning and use are not shown here.
-	/// </summary>
 	public const int _ID_MAX = 15;
 	public static readonly LevelInfo[][] datas =
 	{
