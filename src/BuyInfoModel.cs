@@ -159,14 +159,13 @@ public class BuyInfoModel
         }
         else
         {
-            CommonController contC = SceneConstant.CommonController;
             if (flagLack == CODE_LACK_COIN)
             {
                 int exCv = buyCv - GameSettings.CountCoin;
 
                 shopInfo = StoreInfoModel.GetSuitedShopInfo(StoreInfo.TypeEnum.coin.ToString(), exCv);
 
-                ComponentConstant.CreateDialog(contC, parentController,
+                ComponentConstant.CreateDialog(SceneConstant.CommonController, parentController,
                    string.Format(i18n.GetString(353), exCv, i18n.GetString(shopInfo.NameId)),
                    BuyLackCurrency, delAfterFail);
             }
@@ -174,7 +173,7 @@ public class BuyInfoModel
             {
                 indexStore = 1;
                 int exCv = buyCv - GameSettings.CountDiamond;
-                ComponentConstant.CreateDialog(contC, parentController,
+                ComponentConstant.CreateDialog(SceneConstant.CommonController, parentController,
                     i18n.GetString(352),
                     OpenStore, delAfterFail);
             }
