@@ -172,7 +172,6 @@ public class BuyInfoModel
             else if (flagLack == CODE_LACK_DIAMOND)
             {
                 indexStore = 1;
-                int exCv = buyCv - GameSettings.CountDiamond;
                 ComponentConstant.CreateDialog(SceneConstant.CommonController, parentController,
                     i18n.GetString(352),
                     OpenStore, delAfterFail);
