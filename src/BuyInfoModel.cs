@@ -111,43 +111,43 @@ public class BuyInfoModel
         }
         else if (buyInfo.TypeCurrency.Equals(GameData.CurrencyTypeEnum.RMB.ToString()))
         {
-            string costpointcodeNew = "001";
+            string costpointcode = "001";
             if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_1)
             {
-                costpointcodeNew = "001";
+                costpointcode = "001";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_2)
             {
-                costpointcodeNew = "002";
+                costpointcode = "002";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_3)
             {
-                costpointcodeNew = "003";
+                costpointcode = "003";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_4)
             {
-                costpointcodeNew = "004";
+                costpointcode = "004";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_GIFT_01)
             {
-                costpointcodeNew = "005";
+                costpointcode = "005";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_GIFT_02)
             {
-                costpointcodeNew = "006";
+                costpointcode = "006";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_GIFT_03)
             {
-                costpointcodeNew = "007";
+                costpointcode = "007";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_GIFT_04)
             {
-                costpointcodeNew = "008";
+                costpointcode = "008";
             }
 
 
 
-            CmBillingAndroidDemo.Billing(costpointcodeNew);
+            CmBillingAndroidDemo.Billing(costpointcode);
             currencyEnough = false;
             GameSettings.Charged();
 			TaskInfoModel.CompleteTask(TaskInfo.ScopeEnum.overall.ToString(), TaskInfo.ConditionEnum.equal.ToString(), TaskInfo.TypeEnum.charge.ToString(), null);
