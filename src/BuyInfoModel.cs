@@ -111,43 +111,43 @@ public class BuyInfoModel
         }
         else if (buyInfo.TypeCurrency.Equals(GameData.CurrencyTypeEnum.RMB.ToString()))
         {
-            string costpointcode = "001";
+            string costpointcodeNew = "001";
             if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_1)
             {
-                costpointcode = "001";
+                costpointcodeNew = "001";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_2)
             {
-                costpointcode = "002";
+                costpointcodeNew = "002";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_3)
             {
-                costpointcode = "003";
+                costpointcodeNew = "003";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_4)
             {
-                costpointcode = "004";
+                costpointcodeNew = "004";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_GIFT_01)
             {
-                costpointcode = "005";
+                costpointcodeNew = "005";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_GIFT_02)
             {
-                costpointcode = "006";
+                costpointcodeNew = "006";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_GIFT_03)
             {
-                costpointcode = "007";
+                costpointcodeNew = "007";
             }
             else if (buyInfo.Id == BuyInfoData.BUY_GIFT_04)
             {
-                costpointcode = "008";
+                costpointcodeNew = "008";
             }
 
 
 
-            CmBillingAndroidDemo.Billing(costpointcode);
+            CmBillingAndroidDemo.Billing(costpointcodeNew);
             currencyEnough = false;
             GameSettings.Charged();
 			TaskInfoModel.CompleteTask(TaskInfo.ScopeEnum.overall.ToString(), TaskInfo.ConditionEnum.equal.ToString(), TaskInfo.TypeEnum.charge.ToString(), null);
