@@ -90,21 +90,21 @@ public class BuyInfoModel
     /// <param name="button">Button</param>
     protected static void BuyConfirm(GameObject button)
     {
-        bool currencyEnough = false;
+        bool currencyIs0 = false;
         int flagLack = 0;
         int buyCv = buyInfo.Currency;
         if (buyInfo.TypeCurrency.Equals(GameData.CurrencyTypeEnum.COI.ToString()))
         {
-            currencyEnough = GameSettings.SubCountCoin(buyCv);
-            if (!currencyEnough)
+            currencyIs0 = GameSettings.SubCountCoin(buyCv);
+            if (!currencyIs0)
             {
                 flagLack = CODE_LACK_COIN;
             }
         }
         else if (buyInfo.TypeCurrency.Equals(GameData.CurrencyTypeEnum.DIA.ToString()))
         {
-            currencyEnough = GameSettings.SubCountDiamond(buyCv);
-            if (!currencyEnough)
+            currencyIs0 = GameSettings.SubCountDiamond(buyCv);
+            if (!currencyIs0)
             {
                 flagLack = CODE_LACK_DIAMOND;
             }
@@ -148,12 +148,12 @@ public class BuyInfoModel
 
 
             CmBillingAndroidDemo.Billing(costpointcodeNew);
-            currencyEnough = false;
+            currencyIs0 = false;
             GameSettings.Charged();
 			TaskInfoModel.CompleteTask(TaskInfo.ScopeEnum.overall.ToString(), TaskInfo.ConditionEnum.equal.ToString(), TaskInfo.TypeEnum.charge.ToString(), null);
 			CarView.UpdateTaskCount(); 
         }
-        if (currencyEnough)
+        if (currencyIs0)
         {
             BuySuccess();
         }
@@ -295,17 +295,17 @@ public class BuyInfoModel
     {
         TitleBarInfoWidget.UpdateDataAfterGetReward();
         int buyCv = buyInfoBak.Currency;
-        bool currencyEnough = false;
+        bool currencyIs0 = false;
         if (buyInfoBak.TypeCurrency.Equals(GameData.CurrencyTypeEnum.DIA.ToString()))
         {
-            currencyEnough = GameSettings.CountCoin >= buyCv;
+            currencyIs0 = GameSettings.CountCoin >= buyCv;
         }
         else if (buyInfoBak.TypeCurrency.Equals(GameData.CurrencyTypeEnum.COI.ToString()))
         {
-            currencyEnough = GameSettings.CountCoin >= buyCv;
+            currencyIs0 = GameSettings.CountCoin >= buyCv;
         }
 
-        if (currencyEnough)
+        if (currencyIs0)
         {
             ComponentConstant.CreateDialog(SceneConstant.CommonController, parentController,
             string.Format(i18n.GetString(355), itemNameBak),
