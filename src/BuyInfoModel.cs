@@ -112,19 +112,19 @@ public class BuyInfoModel
         else if (buyInfo.TypeCurrency.Equals(GameData.CurrencyTypeEnum.RMB.ToString()))
         {
             string costpointcodeNew = "001";
-            if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_1)
+            if (buyInfo.Id == 19)
             {
                 costpointcodeNew = "001";
             }
-            else if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_2)
+            else if (buyInfo.Id == 20)
             {
                 costpointcodeNew = "002";
             }
-            else if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_3)
+            else if (buyInfo.Id == 21)
             {
                 costpointcodeNew = "003";
             }
-            else if (buyInfo.Id == BuyInfoData.BUY_ITEM_DIAMONDPACK_4)
+            else if (buyInfo.Id == 22)
             {
                 costpointcodeNew = "004";
             }
